@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Arbor.BehaviourTree
+{
+	/// <summary>
+	/// Sealed public entry type; all behaviour comes from BehaviourTreeInternal.
+	/// </summary>
+	public sealed class BehaviourTree : BehaviourTreeInternal
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Arbor
+{
+	/// <summary>
+	/// Sealed public entry type; all behaviour comes from GlobalParameterContainerInternal.
+	/// </summary>
+	public sealed class GlobalParameterContainer : GlobalParameterContainerInternal
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Arbor
+{
+	/// <summary>
+	/// Sealed public type; all behaviour comes from GlobalParameterContainerInternal.
+	/// </summary>
+	public sealed class GlobalParameterContainer : GlobalParameterContainerInternal
+	{
+	}
+}

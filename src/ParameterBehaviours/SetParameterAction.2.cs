@@ -1,0 +1,9 @@
+namespace Arbor.ParameterBehaviours
+{
+	/// <summary>
+	/// Sets the value of the specified parameter to a ParameterContainer.
+	/// </summary>
+	public sealed class SetParameterAction : SetParameterActionInternal
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Arbor
+{
+	/// <summary>
+	/// Sealed public entry type; all behaviour comes from ParameterContainerInternal.
+	/// </summary>
+	public sealed class ParameterContainer : ParameterContainerInternal
+	{
+	}
+}

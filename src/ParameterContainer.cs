@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Arbor
+{
+	/// <summary>
+	/// Sealed public type; all behaviour comes from ParameterContainerInternal.
+	/// </summary>
+	public sealed class ParameterContainer : ParameterContainerInternal
+	{
+	}
+}
