@@ -3,7 +3,7 @@ namespace Arbor
 	/// <summary>
 	/// Sealed public entry type; all behaviour comes from GlobalParameterContainerInternal.
 	/// </summary>
-	public sealed class GlobalParameterContainer : GlobalParameterContainerInternal
+	public sealed partial class GlobalParameterContainer : GlobalParameterContainerInternal
 	{
 	}
 }

@@ -5,7 +5,7 @@ namespace Arbor
 	/// <summary>
 	/// Sealed public type; all behaviour comes from GlobalParameterContainerInternal.
 	/// </summary>
-	public sealed class GlobalParameterContainer : GlobalParameterContainerInternal
+	public sealed partial class GlobalParameterContainer : GlobalParameterContainerInternal
 	{
 	}
 }

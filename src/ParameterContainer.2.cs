@@ -3,7 +3,7 @@ namespace Arbor
 	/// <summary>
 	/// Sealed public entry type; all behaviour comes from ParameterContainerInternal.
 	/// </summary>
-	public sealed class ParameterContainer : ParameterContainerInternal
+	public sealed partial class ParameterContainer : ParameterContainerInternal
 	{
 	}
 }

@@ -5,7 +5,7 @@ namespace Arbor
 	/// <summary>
 	/// Sealed public type; all behaviour comes from ParameterContainerInternal.
 	/// </summary>
-	public sealed class ParameterContainer : ParameterContainerInternal
+	public sealed partial class ParameterContainer : ParameterContainerInternal
 	{
 	}
 }

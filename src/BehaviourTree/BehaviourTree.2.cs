@@ -5,7 +5,7 @@ namespace Arbor.BehaviourTree
 	/// <summary>
 	/// Sealed public entry type; all behaviour comes from BehaviourTreeInternal.
 	/// </summary>
-	public sealed class BehaviourTree : BehaviourTreeInternal
+	public sealed partial class BehaviourTree : BehaviourTreeInternal
 	{
 	}
 }

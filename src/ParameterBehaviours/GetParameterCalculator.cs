@@ -6,7 +6,7 @@ namespace Arbor.ParameterBehaviours
 	/// <summary>
 	/// Left unsealed, so it can be subclassed; behaviour comes from GetParameterCalculatorInternal.
 	/// </summary>
-	public class GetParameterCalculator : GetParameterCalculatorInternal
+	public partial class GetParameterCalculator : GetParameterCalculatorInternal
 	{
 	}
 }

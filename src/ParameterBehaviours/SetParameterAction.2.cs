@@ -3,7 +3,7 @@ namespace Arbor.ParameterBehaviours
 	/// <summary>
 	/// Sets the value of the specified parameter to a ParameterContainer.
 	/// </summary>
-	public sealed class SetParameterAction : SetParameterActionInternal
+	public partial class SetParameterAction : SetParameterActionInternal
 	{
 	}
 }

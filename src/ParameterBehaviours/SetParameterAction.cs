@@ -6,7 +6,7 @@ namespace Arbor.ParameterBehaviours
 	/// <summary>
 	/// Left unsealed, so it can be subclassed; behaviour comes from SetParameterActionInternal.
 	/// </summary>
-	public class SetParameterAction : SetParameterActionInternal
+	public partial class SetParameterAction : SetParameterActionInternal
 	{
 	}
 }

@@ -1,9 +1,9 @@
 namespace Arbor.ParameterBehaviours
 {
 	/// <summary>
-	/// Sealed public entry type; all behaviour comes from SetParameterBehaviourInternal.
+	/// Public entry type; all behaviour comes from SetParameterBehaviourInternal.
 	/// </summary>
-	public sealed class SetParameterBehaviour : SetParameterBehaviourInternal
+	public partial class SetParameterBehaviour : SetParameterBehaviourInternal
 	{
 	}
 }

@@ -6,7 +6,7 @@ namespace Arbor.ParameterBehaviours
 	/// <summary>
 	/// Left unsealed, so it can be subclassed; behaviour comes from SetParameterBehaviourInternal.
 	/// </summary>
-	public class SetParameterBehaviour : SetParameterBehaviourInternal
+	public partial class SetParameterBehaviour : SetParameterBehaviourInternal
 	{
 	}
 }

@@ -1,0 +1,22 @@
+using UnityEngine;
+
+namespace Arbor.ParameterBehaviours
+{
+	/// <summary>
+	/// Gets the value of the specified parameter of a ParameterContainer.
+	/// </summary>
+	public class GetParameterCalculatorInternal : MonoBehaviour
+	{
+		public ParameterContainerInternal container;
+
+		public string parameterName;
+
+		/// <summary>
+		/// The parameter's value; null where the container or the parameter is missing.
+		/// </summary>
+		public object Calculate()
+		{
+			return container?.GetParam(parameterName)?.value;
+		}
+	}
+}
