@@ -28,34 +28,22 @@ namespace Program.Tests
 			return setter;
 		}
 
-		static ArborFSM FSM(GameObject gameObject, string name)
-		{
-			ArborFSM fsm = gameObject.AddComponent<ArborFSM>();
-			fsm.graphName = name;
-			return fsm;
-		}
-
 		[Fact]
-		public void FindFSMByNameFindsOnlyActiveFSMs()
+		public void FindFSMFindsActiveFSMsByNameOnAllOrOneGameObject()
 		{
-			ArborFSM fsm = FSM(new GameObject("Enemy"), "Find");
+			ArborFSM[] fsms = { new GameObject("Enemy").AddComponent<ArborFSM>(), new GameObject("Boss").AddComponent<ArborFSM>(), new GameObject("Hidden").AddComponent<ArborFSM>() };
+			foreach (ArborFSM fsm in fsms)
+			{
+				fsm.graphName = "Find";
+			}
+			fsms[2].gameObject.SetActive(false);
 			new GameObject("Tree").AddComponent<BehaviourTree>().graphName = "Find";
-			FSM(new GameObject("Hidden"), "Find").gameObject.SetActive(false);
 
-			Assert.Same(fsm, ArborFSM.FindFSM("Find"));
-			Assert.Equal(new[] { fsm }, ArborFSM.FindFSMs("Find"));
+			Assert.Same(fsms[0], ArborFSM.FindFSM("Find"));
+			Assert.Equal(fsms[0..2], ArborFSM.FindFSMs("Find"));
 			Assert.Null(ArborFSM.FindFSM("Unknown"));
-		}
-
-		[Fact]
-		public void FindFSMOnGameObjectFindsItsFSMs()
-		{
-			GameObject gameObject = new GameObject("Enemy");
-			ArborFSM fsm = FSM(gameObject, "Own");
-			FSM(new GameObject("Other"), "Own");
-
-			Assert.Same(fsm, ArborFSM.FindFSM(gameObject, "Own"));
-			Assert.Equal(new[] { fsm }, ArborFSM.FindFSMs(gameObject, "Own"));
+			Assert.Same(fsms[1], ArborFSM.FindFSM(fsms[1].gameObject, "Find"));
+			Assert.Equal(new[] { fsms[0] }, ArborFSM.FindFSMs(fsms[0].gameObject, "Find"));
 		}
 
 		[Fact]

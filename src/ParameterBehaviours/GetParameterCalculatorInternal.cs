@@ -16,7 +16,7 @@ namespace Arbor.ParameterBehaviours
 		/// </summary>
 		public object Calculate()
 		{
-			return container?.GetParam(parameterName)?.value;
+			return container != null ? container.GetParam(parameterName)?.value : null;
 		}
 	}
 }

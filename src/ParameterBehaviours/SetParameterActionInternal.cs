@@ -15,7 +15,10 @@ namespace Arbor.ParameterBehaviours
 
 		public override void OnExecute()
 		{
-			container?.SetParam(parameterName, value);
+			if (container != null)
+			{
+				container.SetParam(parameterName, value);
+			}
 		}
 	}
 }

@@ -13,7 +13,10 @@ namespace Arbor.ParameterBehaviours
 
 		public override void OnStateBegin()
 		{
-			container?.SetParam(parameterName, value);
+			if (container != null)
+			{
+				container.SetParam(parameterName, value);
+			}
 		}
 	}
 }
