@@ -86,16 +86,9 @@ namespace UnityEngine
 	}
 
 	/// <summary>
-	/// A component that can be enabled.
-	/// </summary>
-	public class Behaviour : Component
-	{
-	}
-
-	/// <summary>
 	/// Base class of scripts.
 	/// </summary>
-	public class MonoBehaviour : Behaviour
+	public class MonoBehaviour : Component
 	{
 	}
 }
